@@ -5,9 +5,6 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                                <td style=\"text-align: left; width:400px;\" >\r\n                                                    </td><td align=\"left\">\r\n                                                       \r\n                                                       \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                \r\n                                                \r\n                                                <td style=\"text-align: left;\">\r\n                                                    <b>Tender NIT Date : </b> </td><td align=\"left\" class=\"style5\">\r\n                                                       \r\n                                                        ");
             @__ctrl.TemplateControl = this;
-            // The trace data is the control, then null, then the start offset and the length of
-            // its markup in the source page, then a flag that is true for literal text. Here 41996
-            // + 924 = 42920, which is where div4 begins.
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -151,8 +148,6 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl6;
             @__ctrl6 = this.__BuildControl__control240();
             @__parser1.AddParsedSubObject(@__ctrl6);
-            // div4's range starts at 42920 and runs for 1057 characters, ending at 43977. That is
-            // exactly where the next literal begins, so the range covers all six of its children.
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -296,8 +291,6 @@ namespace ASP {
             @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(140);
             @__ctrl.Font.Bold = true;
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(System.Web.UI.WebControls.Unit.Pixel(14));
-            // The Yes and No items are added in that order, and neither sets a Value, so each
-            // item's value is the same as its text and "Yes" is selected by default.
             this.__BuildControl__control244(@__ctrl.Items);
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
@@ -357,10 +350,6 @@ namespace ASP {
             return @__ctrl;
         }
 
-        /// <summary>
-        /// This fills the update panel's template. Siblings are added in document order and that
-        /// order is the render order: literal markup and controls alternate to form the table rows.
-        /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control216(System.Web.UI.Control @__ctrl) {
             System.Web.UI.LiteralControl @__ctrl1;
@@ -405,8 +394,6 @@ namespace ASP {
             @__ctrl13 = this.__BuildControl__control237();
             @__parser1.AddParsedSubObject(@__ctrl13);
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl14;
-            // The date picker, its text box and its calendar button are grouped inside div4, one
-            // child of the panel, so that they render together in a single table cell.
             @__ctrl14 = this.__BuildControldiv4();
             @__parser1.AddParsedSubObject(@__ctrl14);
             System.Web.UI.LiteralControl @__ctrl15;
@@ -473,8 +460,6 @@ namespace ASP {
             // full postback instead of a partial one, so the whole page is posted and re-rendered
             // on save.
             this.__BuildControl__control249(@__ctrl.Triggers);
-            // The panel spans offsets 36954 to 46826 (36954 + 9872), and the next literal after
-            // the panel starts exactly there.
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -645,8 +630,6 @@ namespace ASP {
             @__ctrl3 = this.__BuildControl__control251();
             @__parser1.AddParsedSubObject(@__ctrl3);
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl4;
-            // Hidden1 through Hidden4 are created in numeric order and rendered in that order,
-            // each separated by a whitespace literal.
             @__ctrl4 = this.__BuildControlHidden1();
             @__parser1.AddParsedSubObject(@__ctrl4);
             System.Web.UI.LiteralControl @__ctrl5;
@@ -673,8 +656,6 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl12;
             @__ctrl12 = this.__BuildControl__control256();
             @__parser1.AddParsedSubObject(@__ctrl12);
-            // divConsvData spans 36775 + 10644 = 47419, which is the start offset of the literal
-            // that opens the save button's wrapper div.
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
