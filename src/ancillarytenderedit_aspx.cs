@@ -2,7 +2,7 @@ namespace ASP {
     public partial class ancillarytenderedit_aspx {
         [System.Diagnostics.DebuggerNonUserCode()]
         public ancillarytenderedit_aspx() {
-            ((System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/ancillarytenderedit.aspx";
+            this.AppRelativeVirtualPath = "~/ancillarytenderedit.aspx";
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
